@@ -1,0 +1,10 @@
+using Core.Commons.Models.BaseModels.DTO;
+
+namespace FenteTor.Booking.Shared.DTOs.Filters;
+
+/// <summary>
+/// Adds no fields to the base filter.
+/// </summary>
+public class ProviderFilterDTO : BaseFilterDTO
+{
+}

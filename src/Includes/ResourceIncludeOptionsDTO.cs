@@ -1,0 +1,12 @@
+namespace FenteTor.Booking.Shared.DTOs.Includes;
+
+/// <summary>
+/// All flags are false by default.
+/// </summary>
+public class ResourceIncludeOptionsDTO
+{
+    public bool IncludeLocation { get; set; }
+    public bool IncludeBookings { get; set; }
+    public bool IncludeAvailabilityRules { get; set; }
+    public bool IncludeBlocks { get; set; }
+}
